@@ -1,6 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
+[RequireComponent(typeof(AudioSource))]
 public class VideoPlayer1 : MonoBehaviour
 {
 
