@@ -36,8 +36,8 @@ public class CursorFollower : MonoBehaviour
             // GUI space has y growing downward, so the pointer's y is flipped with Screen.height.
             // The half-size terms cancel, so the image's top-left sits at the pointer: (100,50) on
             // a 600-high screen gives (100,550).
-            GUI.DrawTexture(new Rect((Input.mousePosition.x) - (cursorSizeX / 2) + (cursorSizeX / 2), (Screen.height) -
-            (Input.mousePosition.y) - (cursorSizeY / 2) + (cursorSizeY / 2), cursorSizeX, cursorSizeY), myCursor);
+            GUI.DrawTexture(new Rect(Input.mousePosition.x - (cursorSizeX / 2) + (cursorSizeX / 2), Screen.height -
+            Input.mousePosition.y - (cursorSizeY / 2) + (cursorSizeY / 2), cursorSizeX, cursorSizeY), myCursor);
         }
     }
 }
